@@ -3,7 +3,7 @@ public partial class RMScript : RandomMap {
         UtilsCH_ForbidAllUnits(playerId);
         UtilsCH_DisableAllCivTech(playerId);
         
-        CreateTrigger("Force_Age_3_"+"P"+playerId, true, true, false,
+        CreateTrigger("Force_Age_3_P"+playerId, true, true, false,
 			4, false, false);
         TriggerEffect_SetTechStatus(playerId, UtilsCH_GetAgeTechID(playerId, 1), 2);
         TriggerEffect_SetTechStatus(playerId, UtilsCH_GetAgeTechID(playerId, 2), 2);
